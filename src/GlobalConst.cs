@@ -317,13 +317,13 @@ namespace BRITETO.Printer
         public static string NIsButtonIDSN = "MPD2,";
         public static string NIsbtnIDSN = "MPD2,";
 
-        public static string IsbtnRFID = "MPT8,M-8";
+        public static string IsbtnRFID = "MPT8,M-8,";
         /// <summary>
         /// This has the same models as TP_Serial except ELGIN i9. ELGIN i9 is listed on its own in
         /// IsbtnLabelStyleSetting below.
         /// </summary>
         public static string IsbtnSellPrint =
-                               "TP801,TP805,TP806,POS80A,POS80B,POS80C,DT-210,DT-230,WT-810,WT-820,SMP-R381,SMP-R385,SMP-R386,MAX80X,HKA80,STEP-5,STEP-5e,";
+                               "TP801,TP805,TP806,POS80A,POS80B,POS80C,DT-210,DT-230,WT-810,WT-820,SMP-R381,SMP-R385,SMP-R386,MPRINT G80,MAX80X,HKA80,STEP-5,STEP-5e,";
         public static string IsbtnLabelStyleSetting = "ELGIN i9,";
 
         /// <summary>

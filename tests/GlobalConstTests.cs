@@ -1,3 +1,5 @@
+using System.Reflection;
+
 namespace BRITETO.Printer.Tests;
 
 // One class, so that no two tests run at once against the same static fields.
@@ -107,5 +109,24 @@ public class GlobalConstTests
         {
             GlobalConst.TP_Serial = old;
         }
+    }
+
+    [Fact]
+    public void EveryListEndsEachNameWithAComma()
+    {
+        var broken = typeof(GlobalConst).GetFields(BindingFlags.Public | BindingFlags.Static)
+            .Where(field => field.FieldType == typeof(string))
+            .Where(field => Field(field.Name) is var list && list != ""
+                && (!list.EndsWith(",") || Names(list).Any(name => name == "")))
+            .Select(field => field.Name);
+        Assert.Empty(broken);
+    }
+
+    [Fact]
+    public void SellPrintHoldsTheTPSeriesButELGINi9()
+    {
+        Assert.Equal(Names(GlobalConst.TP_Serial).Where(name => name != "ELGIN i9"),
+            Names(GlobalConst.IsbtnSellPrint));
+        Assert.True(Holds(GlobalConst.IsbtnLabelStyleSetting, "ELGIN i9"));
     }
 }
