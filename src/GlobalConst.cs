@@ -299,7 +299,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// The value is taken from TP_Serial, so TP_Serial must be declared above this line. Static
         /// fields are set up in the order they are written. If TP_Serial came later, it would still
-        /// be null here, and "+" would join null as an empty string.
+        /// be null here, and this field would stay null.
         /// </summary>
         public static string IsbtnSetingAD = TP_Serial;
         /// <summary>
@@ -347,8 +347,8 @@ namespace BRITETO.Printer
         /// </summary>
         public static string IsbtnCLSLearnFlag = "R42,";
         /// <summary>
-        /// This has the same models as StarProtocol except SMP-M250, which is kept here as well.
-        /// The two fields are independent copies.
+        /// This has the same models as StarProtocol, in another order. The two fields are
+        /// independent copies.
         /// </summary>
         public static string IsbtnMaintenanceCounter = "SMP-M250,SM-L200,SM-L204,MPTEII,";
 
@@ -378,8 +378,8 @@ namespace BRITETO.Printer
         public static string IsbtnSetSecretKey = LPQ_Serial;
         public static string IsbtnSetManufactureDate = "R42,";
         /// <summary>
-        /// This copies HLP106_Serial, so it includes SP2430, L-5 and TP-44, which are not in
-        /// AllPrinter.
+        /// This copies HLP106_Serial, so it includes KM-100S, KM-100NET, SP2430, L-5 and TP-44,
+        /// which are not in AllPrinter.
         /// </summary>
         public static string IsbtnU = HLP106_Serial;
         /// <summary>
